@@ -2,13 +2,12 @@ using System.Collections.Generic;
 
 namespace VELTADEX.Maintenance.Entities.EntityModels
 {
-    /// <summary>Finally validate all the reports before invoice.</summary>
+    /// <summary>
+    /// Finally validate all the reports before invoice. TimeAdjustment is subtracted from the
+    /// computed time, whereas the invoice form's TimeMargin is added.
+    /// </summary>
     public class InterventionValidationEntityModel
     {
-        /// <summary>
-        /// Validation form; TimeAdjustment is subtracted from the computed time, whereas the
-        /// invoice form's TimeMargin is added.
-        /// </summary>
         public int Id { get; set; }
 
         /// <summary>Generated on 'Assign Intervention' the first time.</summary>
@@ -24,7 +23,7 @@ namespace VELTADEX.Maintenance.Entities.EntityModels
         public int TimeAdjustment { get; set; }
 
         /// <summary>
-        /// Element type defined outside these entity models.
+        /// Material lines adjusted on this form, shaped as the invoice form's lines.
         /// </summary>
         public List<InterventionAdjustmentMaterialEntityModel> MaterialAdjustments { get; set; }
         /// <summary>
